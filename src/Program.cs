@@ -6,19 +6,19 @@ namespace CompositePattern
     {
         static void Main(string[] args)
         {
-            // Knife is the root layout, and everything printed at the end is reached from it.
-            ControlComposite Knife;
+            // Layout is the root composite, and everything printed at the end is reached from it.
+            ControlComposite Layout;
             ControlComposite ComplexControl;
 
 
             // The root composite's own fields are set here, so ShowNodeInfo prints them on the
             // first line, with AllowInputNum 0 because it is never set.
-            Knife = new ControlComposite();
-            Knife.ControlName = "Layout";
-            Knife.Height = 300;
-            Knife.Width = 300;
+            Layout = new ControlComposite();
+            Layout.ControlName = "Layout";
+            Layout.Height = 300;
+            Layout.Width = 300;
 
-            Knife.AddNode(new ControlLeaf
+            Layout.AddNode(new ControlLeaf
             {
                 ControlName = "___TextBox",
                 Height = 30,
@@ -26,7 +26,7 @@ namespace CompositePattern
                 AllowInputNum = 50
             });
 
-            Knife.AddNode(new ControlLeaf
+            Layout.AddNode(new ControlLeaf
             {
                 ControlName = "___RichTextBox",
                 Height = 35,
@@ -34,7 +34,7 @@ namespace CompositePattern
                 AllowInputNum = 1000
             });
 
-            Knife.AddNode(new ControlLeaf
+            Layout.AddNode(new ControlLeaf
             {
                 ControlName = "___RadioButton",
                 Height = 25,
@@ -79,12 +79,12 @@ namespace CompositePattern
 
 
             //合并不可分割的子控件      
-            Knife.AddNode(ComplexControl);
+            Layout.AddNode(ComplexControl);
             ////刪除 不可分割的子控件     
-            Knife.RemoveNode(ComplexControl);
+            Layout.RemoveNode(ComplexControl);
 
             //呼叫 显示物件   
-            Knife.ShowNodeInfo();
+            Layout.ShowNodeInfo();
 
             // Keeps the console window open until Enter is pressed.
             Console.ReadLine();
